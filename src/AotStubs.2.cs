@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// graph may reach by reflection at run time.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is named after the graph member it keeps: the declaring type, then the
